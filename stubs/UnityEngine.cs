@@ -3,6 +3,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 
 namespace UnityEngine
 {
@@ -17,18 +18,40 @@ namespace UnityEngine
 
     public class GameObject
     {
+        public T AddComponent<T>() where T : Component, new()
+        {
+            return new T { gameObject = this };
+        }
+    }
+
+    public class Component
+    {
+        public GameObject gameObject { get; internal init; }
+
+        /// <summary>
+        /// Calls this component's method of that name, private or not, as the engine does.
+        /// </summary>
+        public void SendMessage(string methodName)
+        {
+            GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Invoke(this, null);
+        }
+    }
+
+    public class MonoBehaviour : Component
+    {
     }
 
     public class AudioClip
     {
     }
 
-    public class AudioSource
+    public class AudioSource : Component
     {
         private readonly List<AudioClip> _oneShots = new List<AudioClip>();
         private bool _playing;
 
         public AudioClip clip;
+        public bool loop;
 
         /// <summary>
         /// The clips sounding on this source: its own clip once while played, then each one-shot.
