@@ -1,8 +1,7 @@
 namespace IceAndFire.Assets.Assets.Audio
 {
     /// <summary>
-    /// Sound keys matched against Sound.Name; Ambience and Music must keep exactly these strings
-    /// for Sound.Play to treat them as looping.
+    /// Sound keys matched against Sound.Name; Sound.Play treats Ambience and Music as looping.
     /// </summary>
     public static class AudioClips
     {

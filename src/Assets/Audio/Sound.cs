@@ -28,7 +28,7 @@ namespace IceAndFire.Assets.Assets.Audio
         {
             // Only the names "Music" and "Ambience" play the source's own clip through Play, so
             // they restart rather than overlap; every other name layers its clip with PlayOneShot.
-            if (Name == "Music" || Name == "Ambience")
+            if (Name == AudioClips.Music || Name == AudioClips.Ambience)
             {
                 _source.Play();
             }
